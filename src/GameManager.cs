@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class GameManager : MonoBehaviour
+{
+    public string shareURL;
+
+    public void MyShare()
+    {
+        Application.OpenURL(shareURL);
+    }
+}
