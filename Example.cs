@@ -1,5 +1,5 @@
-// The start does the host's part: Unity builds the scene from SCENE (JSON) and wires its fields,
-// and iOS sends ACTION to the private ExecuteQuickAction by name. Usage: dotnet run -- ACTION SCENE
+// The start does the host's part: Unity builds and wires the scene from SCENE (JSON),
+// iOS sends ACTION to the private ExecuteQuickAction by name. Usage: dotnet run -- ACTION SCENE
 using System;
 using System.Reflection;
 using System.Text.Json;

@@ -58,6 +58,7 @@ public class InterfaceFor3DTouch : MonoBehaviour
                             break;
                         }
                     }
+                    puzz.SetupPuzzle(firstUnres);
 
                 }
 

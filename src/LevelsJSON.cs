@@ -1,6 +1,5 @@
 using UnityEngine;
 
-// -1 means no next puzzle on that path.
 public class LevelsJSON : MonoBehaviour
 {
     public static int nextPuzzle = -1;

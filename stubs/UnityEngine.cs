@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine, not Unity itself: only the members the game calls.
+// Stand-in for the Unity engine: only the members the game calls.
+// OpenURL prints the URL where the system would open it.
 using System;
 
 namespace UnityEngine
@@ -14,7 +15,6 @@ namespace UnityEngine
 
     public static class Application
     {
-        // Prints the URL where the system would open it.
         public static void OpenURL(string url)
         {
             Console.WriteLine("OpenURL " + url);
